@@ -1,0 +1,94 @@
+using System;
+using System.IO;
+
+namespace Gistiskyrslur_v02_TestConsole {
+class WsGistiskyrslur {
+    private string mUser;
+    private string mPassword;
+    public WsGistiskyrslur() { }
+    /// <summary>
+    /// User and Password can also be set later, but must be set before Send or Validate.
+    /// </summary>
+    public WsGistiskyrslur(string user, string password) : this() {
+        mUser = user;
+        mPassword = password;
+    }
+
+    public string Send(string xml) {
+        try {
+            string accessKey = GetAcessKey();
+            // A new client per call, built from the default endpoint configuration.
+            gistiskyrslur.gistiskyrslur_v02SoapClient client = new gistiskyrslur.gistiskyrslur_v02SoapClient();
+            System.Data.DataSet response = client.Send(accessKey, xml);
+            MemoryStream ms = new MemoryStream();
+            response.WriteXml(ms);
+
+            StreamWriter sWriter = new StreamWriter(ms);
+            sWriter.Flush();
+            // WriteXml leaves the stream position at the end, so rewinding is needed or ReadToEnd
+            // returns an empty string.
+            ms.Position = 0;
+
+            StreamReader sReader = new StreamReader(ms);
+            string responseAsString = sReader.ReadToEnd();
+
+            return responseAsString;
+        } catch(Exception ex) {
+            return ex.Message;
+        }
+    }
+
+    public string Validate(string xml) {
+        try {
+            string accessKey = GetAcessKey();
+            gistiskyrslur.gistiskyrslur_v02SoapClient client = new gistiskyrslur.gistiskyrslur_v02SoapClient();
+            System.Data.DataSet response = client.Validate(accessKey, xml);
+            MemoryStream ms = new MemoryStream();
+            response.WriteXml(ms);
+
+            StreamWriter sWriter = new StreamWriter(ms);
+            sWriter.Flush();
+            ms.Position = 0;
+
+            StreamReader sReader = new StreamReader(ms);
+            string responseAsString = sReader.ReadToEnd();
+
+            return responseAsString;
+        } catch(Exception ex) {
+            return ex.Message;
+        }
+    }
+
+
+    public string User {
+        set {
+            mUser = value;
+        }
+        get {
+            return mUser;
+        }
+    }
+
+    public string Password {
+        set {
+            mPassword = value;
+        }
+        get {
+            return mPassword;
+        }
+    }
+
+    /// <summary>
+    /// On any failure this returns null rather than throwing, and Send or Validate still go on to
+    /// call the service with that null key.
+    /// </summary>
+    private string GetAcessKey() {
+        try {
+            metadata.MetaDataSoapClient mdClient = new metadata.MetaDataSoapClient();
+            return mdClient.GetAccessKey(mUser, mPassword);
+        } catch(Exception) {
+            return null;
+        }
+    }
+}
+}
