@@ -1,0 +1,28 @@
+using System.IO;
+using Xunit;
+
+namespace Gistiskyrslur_v02_TestConsole.Tests
+{
+    public class ProgramTests
+    {
+        [Fact]
+        public void HelpPrintsTheParameterList()
+        {
+            var output = ProgramRun.Output("help", "F:ignored.xml");
+
+            Assert.Contains("----------------PARAMETERS----------------", output);
+            Assert.Contains("F:  Filename with path.", output);
+            Assert.Contains("M:  Mehtod to invoke.  Either send or validate.", output);
+        }
+
+        [Fact]
+        public void MissingFileIsReported()
+        {
+            var path = Path.Combine(ProgramRun.Folder, "no-such-report.xml");
+
+            var output = ProgramRun.Output("F:" + path, "U:testuser", "P:secret", "M:validate");
+
+            Assert.Equal("File Not found: " + path, output.Trim());
+        }
+    }
+}
