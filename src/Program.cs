@@ -3,6 +3,8 @@ using System.Reflection;
 using Gistiskyrslur_v02_TestConsole.gistiskyrslur;
 using log4net;
 
+[assembly: log4net.Config.XmlConfigurator]
+
 namespace Gistiskyrslur_v02_TestConsole
 {
     /// <summary>

@@ -1,6 +1,10 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using Xunit;
+
+// The runs share one log file beside the program, and the services' stand-in one port.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Gistiskyrslur_v02_TestConsole.Tests
 {
@@ -26,6 +30,11 @@ namespace Gistiskyrslur_v02_TestConsole.Tests
                 process.WaitForExit();
                 return output;
             }
+        }
+
+        public static string Log()
+        {
+            return File.ReadAllText(Path.Combine(Folder, "Gistiskyrslur_v02_TestConsole.log"));
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using Xunit;
 
@@ -16,13 +17,14 @@ namespace Gistiskyrslur_v02_TestConsole.Tests
         }
 
         [Fact]
-        public void MissingFileIsReported()
+        public void MissingFileIsReportedAndLogged()
         {
-            var path = Path.Combine(ProgramRun.Folder, "no-such-report.xml");
+            var path = Path.Combine(ProgramRun.Folder, Guid.NewGuid() + ".xml");
 
             var output = ProgramRun.Output("F:" + path, "U:testuser", "P:secret", "M:validate");
 
             Assert.Equal("File Not found: " + path, output.Trim());
+            Assert.Contains("ERROR Gistiskyrslur_v02_TestConsole.Program - Could not find file \"" + path + "\"", ProgramRun.Log());
         }
     }
 }
