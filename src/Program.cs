@@ -34,8 +34,9 @@ namespace Gistiskyrslur_v02_TestConsole
                     // mFile stays null when no F: argument is given; FileInfo then throws and the
                     // general catch below prints the message.
                     var file = new System.IO.FileInfo(mFile);
-                    var sr = file.OpenText();
-                    var xml = sr.ReadToEnd();
+                    string xml;
+                    using (var sr = file.OpenText())
+                        xml = sr.ReadToEnd();
 
                     var clntGistiskyrslur = new WsGistiskyrslur(mUser, mPassword);
 
@@ -77,10 +78,9 @@ namespace Gistiskyrslur_v02_TestConsole
 
             if (args != null)
             {
-                // Any first argument equal to help, in any case, prints usage and skips the run
-                // even if other arguments follow. An empty args array throws here and lands in
-                // Main's general catch.
-                if (args[0].ToLower() == "help")
+                // No arguments, or any first argument equal to help, in any case, prints usage and
+                // skips the run even if other arguments follow.
+                if (args.Length == 0 || args[0].ToLower() == "help")
                 {
                     PrintHelp();
                     return false;

@@ -20,6 +20,7 @@ class WsGistiskyrslur {
             // A new client per call, built from the default endpoint configuration.
             gistiskyrslur.gistiskyrslur_v02SoapClient client = new gistiskyrslur.gistiskyrslur_v02SoapClient();
             System.Data.DataSet response = client.Send(accessKey, xml);
+            client.Close();
             MemoryStream ms = new MemoryStream();
             response.WriteXml(ms);
 
@@ -33,8 +34,8 @@ class WsGistiskyrslur {
             string responseAsString = sReader.ReadToEnd();
 
             return responseAsString;
-        } catch(Exception ex) {
-            return ex.Message;
+        } catch(Exception) {
+            throw;
         }
     }
 
@@ -43,6 +44,7 @@ class WsGistiskyrslur {
             string accessKey = GetAcessKey();
             gistiskyrslur.gistiskyrslur_v02SoapClient client = new gistiskyrslur.gistiskyrslur_v02SoapClient();
             System.Data.DataSet response = client.Validate(accessKey, xml);
+            client.Close();
             MemoryStream ms = new MemoryStream();
             response.WriteXml(ms);
 
@@ -54,8 +56,8 @@ class WsGistiskyrslur {
             string responseAsString = sReader.ReadToEnd();
 
             return responseAsString;
-        } catch(Exception ex) {
-            return ex.Message;
+        } catch(Exception) {
+            throw;
         }
     }
 
@@ -79,15 +81,16 @@ class WsGistiskyrslur {
     }
 
     /// <summary>
-    /// On any failure this returns null rather than throwing, and Send or Validate still go on to
-    /// call the service with that null key.
+    /// On any failure this throws, so Send and Validate don't call the service without a key.
     /// </summary>
     private string GetAcessKey() {
         try {
             metadata.MetaDataSoapClient mdClient = new metadata.MetaDataSoapClient();
-            return mdClient.GetAccessKey(mUser, mPassword);
+            string accessKey = mdClient.GetAccessKey(mUser, mPassword);
+            mdClient.Close();
+            return accessKey;
         } catch(Exception) {
-            return null;
+            throw;
         }
     }
 }

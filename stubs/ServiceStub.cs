@@ -40,7 +40,7 @@ namespace ServiceStub
                 var operation = (XmlElement)body.SelectSingleNode("*");
                 try
                 {
-                    Answer(context.Response, operation, Handle(operation), null);
+                    Answer(context.Response, operation, Handle(context.Request.Headers["SOAPAction"], operation), null);
                 }
                 catch (Exception ex)
                 {
@@ -51,11 +51,14 @@ namespace ServiceStub
 
         /// <summary>
         /// Returns what the operation named by the body's element writes inside its Result element;
-        /// throws with the fault's text to refuse it.
+        /// throws with the fault's text to refuse it. As a SOAP 1.1 service does, it takes the
+        /// operation that the SOAPAction header names, its namespace and the operation's name.
         /// </summary>
-        private static Action<XmlWriter> Handle(XmlElement operation)
+        private static Action<XmlWriter> Handle(string soapAction, XmlElement operation)
         {
             var op = operation.LocalName;
+            if (soapAction == null || soapAction.Trim('"') != operation.NamespaceURI.TrimEnd('/') + "/" + op)
+                throw new Exception("Unknown SOAPAction " + soapAction);
             if (operation.NamespaceURI == MetaDataNamespace && op == "GetAccessKey")
             {
                 if (Part(operation, "UserName") != mUser || Part(operation, "Password") != mPassword)

@@ -92,7 +92,7 @@ namespace Gistiskyrslur_v02_TestConsole.Tests
 
             var output = ProgramRun.Output("F:" + path, "U:testuser", "P:wrong", "M:validate");
 
-            Assert.Equal("Invalid access key", output.Trim());
+            Assert.Equal("Wrong user name or password", output.Trim());
         }
     }
 }
