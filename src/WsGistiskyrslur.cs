@@ -16,7 +16,7 @@ class WsGistiskyrslur {
 
     public string Send(string xml) {
         try {
-            string accessKey = GetAcessKey();
+            string accessKey = GetAccessKey();
             // A new client per call, built from the default endpoint configuration.
             gistiskyrslur.gistiskyrslur_v02SoapClient client = new gistiskyrslur.gistiskyrslur_v02SoapClient();
             System.Data.DataSet response = client.Send(accessKey, xml);
@@ -41,7 +41,7 @@ class WsGistiskyrslur {
 
     public string Validate(string xml) {
         try {
-            string accessKey = GetAcessKey();
+            string accessKey = GetAccessKey();
             gistiskyrslur.gistiskyrslur_v02SoapClient client = new gistiskyrslur.gistiskyrslur_v02SoapClient();
             System.Data.DataSet response = client.Validate(accessKey, xml);
             client.Close();
@@ -83,7 +83,7 @@ class WsGistiskyrslur {
     /// <summary>
     /// On any failure this throws, so Send and Validate don't call the service without a key.
     /// </summary>
-    private string GetAcessKey() {
+    private string GetAccessKey() {
         try {
             metadata.MetaDataSoapClient mdClient = new metadata.MetaDataSoapClient();
             string accessKey = mdClient.GetAccessKey(mUser, mPassword);
