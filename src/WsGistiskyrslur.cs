@@ -24,16 +24,12 @@ class WsGistiskyrslur {
             MemoryStream ms = new MemoryStream();
             response.WriteXml(ms);
 
-            StreamWriter sWriter = new StreamWriter(ms);
-            sWriter.Flush();
             // WriteXml leaves the stream position at the end, so rewinding is needed or ReadToEnd
             // returns an empty string.
             ms.Position = 0;
 
             StreamReader sReader = new StreamReader(ms);
-            string responseAsString = sReader.ReadToEnd();
-
-            return responseAsString;
+            return sReader.ReadToEnd();
         } catch(Exception) {
             throw;
         }
@@ -48,14 +44,10 @@ class WsGistiskyrslur {
             MemoryStream ms = new MemoryStream();
             response.WriteXml(ms);
 
-            StreamWriter sWriter = new StreamWriter(ms);
-            sWriter.Flush();
             ms.Position = 0;
 
             StreamReader sReader = new StreamReader(ms);
-            string responseAsString = sReader.ReadToEnd();
-
-            return responseAsString;
+            return sReader.ReadToEnd();
         } catch(Exception) {
             throw;
         }
