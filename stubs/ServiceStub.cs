@@ -51,8 +51,8 @@ namespace ServiceStub
 
         /// <summary>
         /// Returns what the operation named by the body's element writes inside its Result element;
-        /// throws with the fault's text to refuse it. As a SOAP 1.1 service does, it takes the
-        /// operation that the SOAPAction header names, its namespace and the operation's name.
+        /// throws with the fault's text to refuse it, also when the SOAPAction header doesn't name
+        /// that operation (its namespace and the operation's name), as a SOAP 1.1 service does.
         /// </summary>
         private static Action<XmlWriter> Handle(string soapAction, XmlElement operation)
         {
